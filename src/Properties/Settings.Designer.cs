@@ -96,5 +96,14 @@ namespace CalroVan.Properties {
                 this["TimerSleep2"] = value;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("server=localhost;database=calrovan;uid=calrovan;pwd=calrovan")]
+        public string Conexao {
+            get {
+                return ((string)(this["Conexao"]));
+            }
+        }
     }
 }
