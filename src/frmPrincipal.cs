@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using CalroVan.Properties;
 
@@ -35,6 +36,32 @@ namespace CalroVan
             frmDebug.Debug.Principal = this; //cria a tela de debug nesta thread, não na de leitura.
             for (int g = 1; g < Balança.Length; g++)
                 Balança[g].conectar();
+            verificarVersão();
+        }
+
+        /*
+         * Verifica se há uma versão mais nova e, se o usuário quiser, a baixa.
+         */
+        private void verificarVersão()
+        {
+            VerificarVersãoOnline versão = new VerificarVersãoOnline();
+            String versãoOnline = versão.DownloadString(Settings.Default.UrlVersao);
+            if (versãoOnline == null || versãoOnline.Trim() == Application.ProductVersion) return;
+
+            if (MessageBox.Show("Há uma nova versão do CalroVan: " + versãoOnline.Trim() + ". Deseja baixá-la?", "CalroVan", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                try
+                {
+                    String arquivo = Path.Combine(Application.StartupPath, "CalroVanSetup.exe");
+                    versão.DownloadFile(Settings.Default.UrlAtualizacao, arquivo);
+                    MessageBox.Show("Nova versão salva em " + arquivo, "CalroVan");
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine("frmPrincipal.verificarVersão: " + ex.Message);
+                    frmDebug.Debug.Erros = "frmPrincipal.verificarVersão: " + ex.Message + "\n";
+                }
+            }
         }
 
         private void frmPrincipal_FormClosing(object sender, FormClosingEventArgs e)

@@ -105,5 +105,23 @@ namespace CalroVan.Properties {
                 return ((string)(this["Conexao"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:8000/versao.txt")]
+        public string UrlVersao {
+            get {
+                return ((string)(this["UrlVersao"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:8000/CalroVanSetup.exe")]
+        public string UrlAtualizacao {
+            get {
+                return ((string)(this["UrlAtualizacao"]));
+            }
+        }
     }
 }
