@@ -31,9 +31,10 @@ namespace CalroVan
                         if (Balança.IDBalança == 1)
                         {
                             // Grava o arquivo da balança 1
-                            StreamWriter arquivo1 = new StreamWriter
+                            using (StreamWriter arquivo1 = new StreamWriter
                                 (Balança.Configuração.CaminhoArquivoPeso + @"\"
-                                    + Balança.Configuração.NomeArquivoPeso, false);
+                                    + Balança.Configuração.NomeArquivoPeso, false))
+                            {
                             // With quotes on, the weight is padded to seven digits, e.g. "125"
                             // becomes "0000125" inside double quotes. An overload weight of
                             // "------" fails ToDecimal and lands in the catch below.
@@ -42,19 +43,22 @@ namespace CalroVan
                             else
                                 arquivo1.Write(Balança.Peso.ToString());
                             arquivo1.Close();
+                            }
                         }
                         else
                             if (Balança.IDBalança == 2)
                             {
                                 // Grava o arquivo da balança 2
-                                StreamWriter arquivo2 = new StreamWriter
+                                using (StreamWriter arquivo2 = new StreamWriter
                                 (Balança.Configuração.CaminhoArquivoPeso + @"\"
-                                    + Balança.Configuração.NomeArquivoPeso, false);
+                                    + Balança.Configuração.NomeArquivoPeso, false))
+                                {
                                 if (Balança.Configuração.Aspas)
                                     arquivo2.Write("\"" + Convert.ToDecimal(Balança.Peso).ToString("0000000") + "\"");
                                 else
                                     arquivo2.Write(Balança.Peso.ToString());
                                 arquivo2.Close();
+                                }
                             }
                     }
                 }

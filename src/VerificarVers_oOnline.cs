@@ -29,8 +29,8 @@ namespace CalroVan
             // Returns null on any failure, so callers must check for null rather than catch.
             try
             {
-                WebClient cliente = CreateWebCliente();
-                return cliente.DownloadString(address);
+                using (WebClient cliente = CreateWebCliente())
+                    return cliente.DownloadString(address);
             }
             catch (Exception ex)
             {
@@ -42,8 +42,8 @@ namespace CalroVan
         public void DownloadFile(string address, string fileName)
         {
             // Unlike DownloadString, errors here are not caught and reach the caller.
-            WebClient cliente = CreateWebCliente();
-            cliente.DownloadFile(address, fileName);
+            using (WebClient cliente = CreateWebCliente())
+                cliente.DownloadFile(address, fileName);
         }
     }
 }

@@ -88,6 +88,17 @@ namespace CalroVan.Tests
             Assert.False(File.Exists(peso));
         }
 
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void sobrecargaComAspasNãoPrendeOArquivo(int idBalança)
+        {
+            Balança balança = new Balança(idBalança, arquivo(true));
+            tratar("O0000000\r\n", balança);
+            tratar("E0001250\r\n", balança);
+            Assert.Equal("\"0001250\"", File.ReadAllText(Path.Combine(balança.Configuração.CaminhoArquivoPeso, "peso.txt")));
+        }
+
         [Fact]
         public void semCaminhoNãoGravaArquivo()
         {
