@@ -377,8 +377,8 @@ namespace CalroVan
                 else if (DadosBalança.Length == 28)
                 {
                     // <FE>     00000 kg /t<CR><LF>
-                    if (DadosBalança[0] == (char)0x20)
-                        if (DadosBalança[1] == (char)0x20)
+                    if (DadosBalança[0] == 0x20)
+                        if (DadosBalança[1] == 0x20)
                             if (DadosBalança[2] == 0x20)
                                 if (DadosBalança[3] == 0x20)
                                     if (DadosBalança[15] == 0x2F)
@@ -408,8 +408,8 @@ namespace CalroVan
                 else if (DadosBalança.Length == 29)
                 {
                     // <FE>     000000 kg /t<CR><LF>
-                    if (DadosBalança[0] == (char)0x20)
-                        if (DadosBalança[1] == (char)0x20)
+                    if (DadosBalança[0] == 0x20)
+                        if (DadosBalança[1] == 0x20)
                             if (DadosBalança[2] == 0x20)
                                 if (DadosBalança[3] == 0x20)
                                 {
@@ -438,10 +438,10 @@ namespace CalroVan
                 {
                     /* <FE>     00000 kg/t <FF><FF><CR><LF>
                    | segundo padrão EPM-6000 | <FE>     000000 kg  /t  <FF><FF>     <FF><CR><LF> */ 
-                    if (DadosBalança[0] == (char)0x20)
-                        if (DadosBalança[1] == (char)0x20)
-                            if (DadosBalança[2] == (char)0x20)
-                                if (DadosBalança[3] == (char)0x20)
+                    if (DadosBalança[0] == 0x20)
+                        if (DadosBalança[1] == 0x20)
+                            if (DadosBalança[2] == 0x20)
+                                if (DadosBalança[3] == 0x20)
                                     if (DadosBalança[15] == 0x2F)
                                     {
                                         // A thirty-byte frame with '/' at index 15 is EPM-2400/4;
